@@ -1,0 +1,9 @@
+/// <summary>
+/// Kinds of advertising video zone, with None for no zone.
+/// </summary>
+public enum ADCVideoZoneType
+{
+	None,
+	Interstitial,
+	VirtualCurrencyVideo
+}
